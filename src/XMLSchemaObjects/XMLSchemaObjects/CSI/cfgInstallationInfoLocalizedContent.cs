@@ -1,0 +1,34 @@
+namespace IXVEVO.XMLSchemaObjects.CSI {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public partial class cfgInstallationInfoLocalizedContent {
+        
+        private cfgInstallationInfoLocalizedContentEULA eULAField;
+        
+        private cfgInstallationInfoLocalizedContentFiViSpyInfo fiViSpyInfoField;
+        
+        /// <remarks/>
+        public cfgInstallationInfoLocalizedContentEULA EULA {
+            get {
+                return this.eULAField;
+            }
+            set {
+                this.eULAField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public cfgInstallationInfoLocalizedContentFiViSpyInfo FiViSpyInfo {
+            get {
+                return this.fiViSpyInfoField;
+            }
+            set {
+                this.fiViSpyInfoField = value;
+            }
+        }
+    }
+}
